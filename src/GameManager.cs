@@ -1,0 +1,5 @@
+public class GameManager
+{
+    public static GameManager instance = new();
+    public int TotalEnemy;
+}
