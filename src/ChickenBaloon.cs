@@ -7,8 +7,8 @@ public class ChickenBaloon : EnemyBase
         base.OnDeath();
         // Each kill releases one chick from the shared pool, so the enemy count grows by one to
         // keep the level from ending early.
-        var enemyBase = PathologicalGames.PoolManager.Pools["Enemy"].Spawn("ChickRotate", transform.position, Quaternion.identity);
-		enemyBase.GetComponent<Chicken> ().Init();
+        var chick = PathologicalGames.PoolManager.Pools["Enemy"].Spawn("ChickRotate", transform.position, Quaternion.identity);
+		chick.GetComponent<Chicken> ().Init();
 		GameManager.instance.TotalEnemy++;
     }
 

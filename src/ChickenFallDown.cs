@@ -7,8 +7,8 @@ public class ChickenFallDown : EnemyBase
         base.OnDeath();
         // The chick spawned here is the "ChickRandom" prefab, but it is initialised through the
         // same Chicken component.
-        var enemyBase = PathologicalGames.PoolManager.Pools["Enemy"].Spawn("ChickRandom", transform.position, Quaternion.identity);
-		enemyBase.GetComponent<Chicken> ().Init();
+        var chick = PathologicalGames.PoolManager.Pools["Enemy"].Spawn("ChickRandom", transform.position, Quaternion.identity);
+		chick.GetComponent<Chicken> ().Init();
 		GameManager.instance.TotalEnemy++;
     }
 
